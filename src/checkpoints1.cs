@@ -19,7 +19,7 @@ public class checkpoints1 : MonoBehaviour
     if (!other.CompareTag("Player"))
       return;
     // Only the currently expected checkpoint counts, so markers touched out of order are ignored.
-    if (this.transform == checkpoints1.playerTransform.GetComponent<CarCheckpoint1>().checkPointArray[CarCheckpoint1.currentCheckpoint].transform)
+    if (this.transform == checkpoints1.playerTransform.GetComponent<CarCheckpoint1>().checkPointArray[CarCheckpoint1.currentCheckpoint])
     {
       if (CarCheckpoint1.currentCheckpoint + 1 < checkpoints1.playerTransform.GetComponent<CarCheckpoint1>().checkPointArray.Length)
       {
