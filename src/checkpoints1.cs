@@ -44,9 +44,9 @@ public class checkpoints1 : MonoBehaviour
       color.a = 0.2f;
       checkpoint.renderer.material.color = color;
     }
-    Color color1 = checkpoints1.playerTransform.GetComponent<CarCheckpoint1>().checkPointArray[CarCheckpoint1.currentCheckpoint].renderer.material.color;
-    color1.a = 0.8f;
-    checkpoints1.playerTransform.GetComponent<CarCheckpoint1>().checkPointArray[CarCheckpoint1.currentCheckpoint].renderer.material.color = color1;
+    Color highlight = checkpoints1.playerTransform.GetComponent<CarCheckpoint1>().checkPointArray[CarCheckpoint1.currentCheckpoint].renderer.material.color;
+    highlight.a = 0.8f;
+    checkpoints1.playerTransform.GetComponent<CarCheckpoint1>().checkPointArray[CarCheckpoint1.currentCheckpoint].renderer.material.color = highlight;
   }
 
   public void OnGUI()
