@@ -4,7 +4,7 @@ using System;
 /// Integer values follow declaration order, starting at Idle = 0.
 /// </summary>
 [Serializable]
-public enum CharacterState : int
+public enum CharacterState
 {
   Idle,
   Walking,
@@ -14,7 +14,7 @@ public enum CharacterState : int
 }
 
 [Serializable]
-public enum MovementTransferOnJump : int
+public enum MovementTransferOnJump
 {
   None,
   InitTransfer,
